@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using OpenAccessSimpleApplication.DataAccess;
 using Telerik.OpenAccess;
@@ -8,7 +9,7 @@ using Xunit;
 namespace OpenAccessSimpleApplication.Tests
 {
     /// <summary>The persistence of the DataAccess part, through its ObjectScopeProvider1, on a fresh database each test.</summary>
-    public class DataAccessTests
+    public class DataAccessTests : IDisposable
     {
         readonly string folder;
 
@@ -16,6 +17,11 @@ namespace OpenAccessSimpleApplication.Tests
         {
             folder = TestDatabase.Create();
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
         }
 
         [Fact]
