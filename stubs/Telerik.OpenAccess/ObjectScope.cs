@@ -11,6 +11,7 @@ namespace Telerik.OpenAccess
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.FetchOptimization;
     using Telerik.OpenAccess.Metadata;
+    using Telerik.OpenAccess.Query;
     using Telerik.OpenAccess.Query.Expressions;
 
     /// <summary>A unit of work over one database: the objects it has loaded, and those added to it.</summary>
@@ -80,10 +81,15 @@ namespace Telerik.OpenAccess
             connection = null;
         }
 
-        internal IQueryable<T> Extent<T>()
+        internal ExtentQuery<T> Extent<T>()
         {
-            Load(PersistentClass.For(typeof(T)));
-            return stored.Keys.OfType<T>().ToList().AsQueryable();
+            return new ExtentQuery<T>(Extent(typeof(T)).Cast<T>().AsQueryable());
+        }
+
+        internal List<object> Extent(Type type)
+        {
+            Load(PersistentClass.For(type));
+            return stored.Keys.Where(type.IsInstanceOfType).ToList();
         }
 
         static string KeyOf(PersistentClass persistentClass, object obj)
@@ -321,14 +327,60 @@ namespace Telerik.OpenAccess
 
 namespace Telerik.OpenAccess.Query
 {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
     using System.Linq;
+    using System.Linq.Expressions;
 
     public static class ExtentExtensions
     {
         /// <summary>The stored objects of class T, with their references and lists filled from the same scope.</summary>
-        public static IQueryable<T> Extent<T>(this IObjectScope scope)
+        public static ExtentQuery<T> Extent<T>(this IObjectScope scope)
         {
             return ((ObjectScope)scope).Extent<T>();
+        }
+    }
+
+    /// <summary>A query over loaded objects; it filters, projects and takes the first without System.Linq.</summary>
+    public class ExtentQuery<T> : IQueryable<T>
+    {
+        readonly IQueryable<T> query;
+
+        internal ExtentQuery(IQueryable<T> query)
+        {
+            this.query = query;
+        }
+
+        public Type ElementType { get { return query.ElementType; } }
+
+        public Expression Expression { get { return query.Expression; } }
+
+        public IQueryProvider Provider { get { return query.Provider; } }
+
+        public ExtentQuery<T> Where(Expression<Func<T, bool>> predicate)
+        {
+            return new ExtentQuery<T>(Queryable.Where(query, predicate));
+        }
+
+        public ExtentQuery<TResult> Select<TResult>(Expression<Func<T, TResult>> selector)
+        {
+            return new ExtentQuery<TResult>(Queryable.Select(query, selector));
+        }
+
+        public T First()
+        {
+            return Queryable.First(query);
+        }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return query.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
     }
 }
