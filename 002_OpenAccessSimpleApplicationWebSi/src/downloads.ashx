@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="downloads.ashx.cs" Class="OpenAccessSimpleApplication.WebSite.downloads" %>
