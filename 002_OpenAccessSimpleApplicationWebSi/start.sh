@@ -5,6 +5,7 @@
 # --port: the port nginx listens on (8080); --root: the site's folder (src/ beside this script).
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
+export PATH="$PATH:/usr/sbin"
 port=8080
 root="$here/src"
 while [ $# -gt 0 ]; do

@@ -120,7 +120,6 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            Page.RegisterRequiresPostBack(this);
             if (EnableLoadOnDemand)
                 Page.ClientScript.RegisterClientScriptBlock(typeof(RadComboBox), "combo", Telerik.Web.ClientScripts.ComboBox, true);
         }
@@ -167,12 +166,6 @@ namespace Telerik.Web.UI
         {
         }
 
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            Page.RegisterRequiresPostBack(this);
-        }
-
         protected override void Render(HtmlTextWriter writer)
         {
             writer.Write("<input type=\"number\" id=\"{0}\" name=\"{1}\" value=\"{2}\"/>", ClientID, UniqueID,
@@ -216,12 +209,6 @@ namespace Telerik.Web.UI
 
         public void RaisePostDataChangedEvent()
         {
-        }
-
-        protected override void OnPreRender(EventArgs e)
-        {
-            base.OnPreRender(e);
-            Page.RegisterRequiresPostBack(this);
         }
 
         protected override void Render(HtmlTextWriter writer)
@@ -283,7 +270,6 @@ namespace Telerik.Web.UI
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
-            Page.RegisterRequiresPostBack(this);
             Page.ClientScript.RegisterClientScriptBlock(typeof(RadEditor), "editor", Telerik.Web.ClientScripts.Editor, true);
         }
 
