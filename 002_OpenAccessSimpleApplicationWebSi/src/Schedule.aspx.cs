@@ -19,9 +19,15 @@ namespace OpenAccessSimpleApplication.WebSite
 	public partial class Schedule : System.Web.UI.Page
 	{
 		/// <summary>
-		/// A field initializer runs once per page instance, so each request gets its own scope.
+		/// A field initializer runs once per page instance, so each request gets its own scope,
+		/// which Page_Unload disposes.
 		/// </summary>
 		private IObjectScope scope = ObjectScopeProvider1.GetNewObjectScope ();
+
+		protected void Page_Unload (object sender, EventArgs e)
+		{
+			scope.Dispose ();
+		}
 
 		protected void Page_Load (object sender, EventArgs e)
 		{

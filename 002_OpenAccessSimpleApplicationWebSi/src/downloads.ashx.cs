@@ -15,7 +15,7 @@ namespace OpenAccessSimpleApplication.WebSite
 
         /// <summary>
         /// A request without pid writes nothing. With pid, the "0" prefix makes an empty value
-        /// parse to 0. First() throws InvalidOperationException when the product has no photo link.
+        /// parse to 0. A product with no photo link writes nothing either.
         /// </summary>
         public void ProcessRequest(HttpContext context)
         {
@@ -28,8 +28,9 @@ namespace OpenAccessSimpleApplication.WebSite
                     var photos = privateData.Extent<ProductProductPhoto>();
 
                     // When a product has several photos, only the first match is served.
-                    ProductPhoto photo = photos.Where(photo1 => photo1.ProductID == productId).Select(photo2 => photo2.ProductPhoto).First();
-                    AddPhotoToResponse(photo);
+                    ProductPhoto photo = photos.Where(photo1 => photo1.ProductID == productId).Select(photo2 => photo2.ProductPhoto).FirstOrDefault();
+                    if (photo != null)
+                        AddPhotoToResponse(photo);
                 }
             }
         }

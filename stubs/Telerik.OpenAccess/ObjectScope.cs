@@ -373,6 +373,11 @@ namespace Telerik.OpenAccess.Query
             return Queryable.First(query);
         }
 
+        public T FirstOrDefault()
+        {
+            return Queryable.FirstOrDefault(query);
+        }
+
         public IEnumerator<T> GetEnumerator()
         {
             return query.GetEnumerator();

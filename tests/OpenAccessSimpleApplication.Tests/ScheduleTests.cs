@@ -43,6 +43,14 @@ namespace OpenAccessSimpleApplication.Tests
         }
 
         [Fact]
+        public void ToolTipsLeaveNoConnectionOpen()
+        {
+            for (int i = 0; i < 10; i++)
+                site.Callback("Schedule.aspx", Manager, "4");
+            Assert.Equal(0, site.OpenDatabaseHandles());
+        }
+
+        [Fact]
         public void ClickingAProductNodePostsBack()
         {
             string page = site.Post("Schedule.aspx", new Dictionary<string, string>

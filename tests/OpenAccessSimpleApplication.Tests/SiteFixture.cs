@@ -103,6 +103,15 @@ namespace OpenAccessSimpleApplication.Tests
             return Post(path, new Dictionary<string, string> { { "__CALLBACKID", control }, { "__CALLBACKPARAM", argument } });
         }
 
+        /// <summary>How many files that this machine's processes hold open are the site's database.</summary>
+        public int OpenDatabaseHandles()
+        {
+            var list = Process.Start(new ProcessStartInfo("bash", "-c 'ls -l /proc/[0-9]*/fd 2>/dev/null'") { UseShellExecute = false, RedirectStandardOutput = true });
+            string handles = list.StandardOutput.ReadToEnd();
+            list.WaitForExit();
+            return Regex.Matches(handles, " -> " + Regex.Escape(Path.Combine(Data, "AdventureWorks.db")) + "$", RegexOptions.Multiline).Count;
+        }
+
         public object Scalar(string sql)
         {
             return TestDatabase.Scalar(Data, sql);
