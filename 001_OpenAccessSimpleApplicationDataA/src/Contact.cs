@@ -106,7 +106,6 @@ namespace OpenAccessSimpleApplication.DataAccess
             }
         }
 
-        [FieldAlias("firstName")]
         public string FullName
         {
             get

@@ -868,8 +868,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
                 int c = s.IndexOf('-', b);
                 productID = int.Parse(s.Substring(b, (c - b)));
                 b = (c + 1);
-                // TryParse leaves vendorID at 0 when the remainder does not parse.
-                int.TryParse(s.Substring(b), out vendorID);
+                vendorID = int.Parse(s.Substring(b));
             }
             /// <summary>
             /// Two IDs are equal only when both productID and vendorID match; an object of any

@@ -58,6 +58,8 @@ namespace OpenAccessSimpleApplication.Tests
                 Assert.Equal(new[] { 1, 2, 3 }, scope.Extent<EmployeeAddress>().Select(a => a.Address.AddressID).OrderBy(i => i).ToArray());
                 Assert.Equal("Canada", scope.Extent<Customer>().Single(c => c.CustomerID == 2).SalesTerritory.Name);
             }
+            Assert.Equal("5-12", new ProductVendor.ID("5-12").ToString());
+            Assert.Throws<FormatException>(() => new ProductVendor.ID("5-"));
         }
 
         [Fact]
