@@ -27,9 +27,9 @@ namespace OpenAccessSimpleApplication.Tests
         public SiteFixture()
         {
             string repository = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(repository, "002_OpenAccessSimpleApplicationWebSi")))
+            while (!Directory.Exists(Path.Combine(repository, "OpenAccessSimpleApplication.WebSite")))
                 repository = Path.GetDirectoryName(repository.TrimEnd('/'));
-            string site = Path.Combine(repository, "002_OpenAccessSimpleApplicationWebSi");
+            string site = Path.Combine(repository, "OpenAccessSimpleApplication.WebSite");
 
             folder = TestDatabase.Create();
             string root = Path.Combine(folder, "site");

@@ -19,7 +19,7 @@ done
 dotnet build "$here/OpenAccessSimpleApplication.WebSite.csproj" -nologo -v quiet
 mkdir -p "$root/App_Data"
 if [ ! -f "$root/App_Data/AdventureWorks.db" ]; then
-    sqlite3 "$root/App_Data/AdventureWorks.db" < "$here/../001_OpenAccessSimpleApplicationDataA/AdventureWorks.sql"
+    sqlite3 "$root/App_Data/AdventureWorks.db" < "$here/../OpenAccessSimpleApplication.DataAccess/AdventureWorks.sql"
 fi
 
 run="$(mktemp -d)"
