@@ -269,416 +269,416 @@ namespace OpenAccessSimpleApplication.DataAccess
 		#region OpenAccessV2 Managed Methods
         #region ValueAccess static wrappers
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.Int32 OpenAccessEnhancedGetsalesOrderID(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.Int32 OpenAccessEnhancedGetsalesOrderID(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            return a.salesOrderID;
+            return instance.salesOrderID;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetsalesOrderID(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.Int32 b)
+        public static void OpenAccessEnhancedSetsalesOrderID(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.Int32 value)
         {
             // Unlike the other scalar setters, the identity setter ignores the flags and goes to
             // the state manager whenever one is attached.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (c != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                c.setIntField(a, (6 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.salesOrderID, b);
+                sm.setIntField(instance, (6 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.salesOrderID, value);
             }
             else
             {
                 // With no state manager, the ID is simply stored. It is later used by
                 // OpenAccessEnhancedNewObjectIdInstance.
-                a.salesOrderID = b;
+                instance.salesOrderID = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.String OpenAccessEnhancedGetcomment(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.String OpenAccessEnhancedGetcomment(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
             // The state manager is consulted only when the flags are positive. With zero or
             // negative flags, the field is read straight from memory, even when it has not been
             // loaded.
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (0 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    global::System.Int32 field = (0 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
                     // A field that is not yet loaded is fetched through the state manager, and the
                     // in-memory value is passed along as the fallback.
-                    if (!b.isLoaded(a, c))
-                        return ((string)(b.getStringField(a, c, a.comment)));
+                    if (!sm.isLoaded(instance, field))
+                        return sm.getStringField(instance, field, instance.comment);
                 }
             }
-            return a.comment;
+            return instance.comment;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetcomment(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.String b)
+        public static void OpenAccessEnhancedSetcomment(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.String value)
         {
             // With zero flags, the field is written directly and no change is recorded. A managed
             // object with nonzero flags routes the write through the state manager so it can track
             // the old and new values.
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setStringField(a, (0 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.comment, b);
+                    sm.setStringField(instance, (0 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.comment, value);
                 }
                 else
                 {
-                    a.comment = b;
+                    instance.comment = value;
                 }
             }
             else
             {
-                a.comment = b;
+                instance.comment = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.DateTime OpenAccessEnhancedGetdueDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.DateTime OpenAccessEnhancedGetdueDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (2 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                    if (!b.isLoaded(a, c))
-                        return ((global::System.DateTime)(b.getObjectField(a, c, a.dueDate)));
+                    global::System.Int32 field = (2 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    if (!sm.isLoaded(instance, field))
+                        return ((global::System.DateTime)(sm.getObjectField(instance, field, instance.dueDate)));
                 }
             }
-            return a.dueDate;
+            return instance.dueDate;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetdueDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.DateTime b)
+        public static void OpenAccessEnhancedSetdueDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.DateTime value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setObjectField(a, (2 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.dueDate, b);
+                    sm.setObjectField(instance, (2 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.dueDate, value);
                 }
                 else
                 {
-                    a.dueDate = b;
+                    instance.dueDate = value;
                 }
             }
             else
             {
-                a.dueDate = b;
+                instance.dueDate = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.Decimal OpenAccessEnhancedGetfreight(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.Decimal OpenAccessEnhancedGetfreight(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (3 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                    if (!b.isLoaded(a, c))
-                        return ((global::System.Decimal)(b.getDecimalField(a, c, a.freight)));
+                    global::System.Int32 field = (3 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    if (!sm.isLoaded(instance, field))
+                        return sm.getDecimalField(instance, field, instance.freight);
                 }
             }
-            return a.freight;
+            return instance.freight;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetfreight(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.Decimal b)
+        public static void OpenAccessEnhancedSetfreight(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.Decimal value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setDecimalField(a, (3 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.freight, b);
+                    sm.setDecimalField(instance, (3 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.freight, value);
                 }
                 else
                 {
-                    a.freight = b;
+                    instance.freight = value;
                 }
             }
             else
             {
-                a.freight = b;
+                instance.freight = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.DateTime OpenAccessEnhancedGetorderDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.DateTime OpenAccessEnhancedGetorderDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (4 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                    if (!b.isLoaded(a, c))
-                        return ((global::System.DateTime)(b.getObjectField(a, c, a.orderDate)));
+                    global::System.Int32 field = (4 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    if (!sm.isLoaded(instance, field))
+                        return ((global::System.DateTime)(sm.getObjectField(instance, field, instance.orderDate)));
                 }
             }
-            return a.orderDate;
+            return instance.orderDate;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetorderDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.DateTime b)
+        public static void OpenAccessEnhancedSetorderDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.DateTime value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setObjectField(a, (4 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.orderDate, b);
+                    sm.setObjectField(instance, (4 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.orderDate, value);
                 }
                 else
                 {
-                    a.orderDate = b;
+                    instance.orderDate = value;
                 }
             }
             else
             {
-                a.orderDate = b;
+                instance.orderDate = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.String OpenAccessEnhancedGetsalesOrderNumber(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.String OpenAccessEnhancedGetsalesOrderNumber(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (7 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                    if (!b.isLoaded(a, c))
-                        return ((string)(b.getStringField(a, c, a.salesOrderNumber)));
+                    global::System.Int32 field = (7 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    if (!sm.isLoaded(instance, field))
+                        return sm.getStringField(instance, field, instance.salesOrderNumber);
                 }
             }
-            return a.salesOrderNumber;
+            return instance.salesOrderNumber;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetsalesOrderNumber(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.String b)
+        public static void OpenAccessEnhancedSetsalesOrderNumber(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.String value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setStringField(a, (7 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.salesOrderNumber, b);
+                    sm.setStringField(instance, (7 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.salesOrderNumber, value);
                 }
                 else
                 {
-                    a.salesOrderNumber = b;
+                    instance.salesOrderNumber = value;
                 }
             }
             else
             {
-                a.salesOrderNumber = b;
+                instance.salesOrderNumber = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.Nullable<global::System.DateTime> OpenAccessEnhancedGetshipDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.Nullable<global::System.DateTime> OpenAccessEnhancedGetshipDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     // Slot 10 is shipDate. The cast back allows null, because getObjectField may
                     // hand back a null boxed value.
-                    global::System.Int32 c = (10 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                    if (!b.isLoaded(a, c))
-                        return ((global::System.Nullable<global::System.DateTime>)(b.getObjectField(a, c, a.shipDate)));
+                    global::System.Int32 field = (10 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    if (!sm.isLoaded(instance, field))
+                        return ((global::System.Nullable<global::System.DateTime>)(sm.getObjectField(instance, field, instance.shipDate)));
                 }
             }
-            return a.shipDate;
+            return instance.shipDate;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetshipDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.Nullable<global::System.DateTime> b)
+        public static void OpenAccessEnhancedSetshipDate(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.Nullable<global::System.DateTime> value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    c.setObjectField(a, (10 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.shipDate, b);
+                    sm.setObjectField(instance, (10 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.shipDate, value);
                 }
                 else
                 {
-                    a.shipDate = b;
+                    instance.shipDate = value;
                 }
             }
             else
             {
-                a.shipDate = b;
+                instance.shipDate = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.SByte OpenAccessEnhancedGetstatus(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.SByte OpenAccessEnhancedGetstatus(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            if (a.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (b != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
-                    global::System.Int32 c = (11 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                    global::System.Int32 field = (11 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
                     // status is widened to Byte for the state manager and narrowed back to SByte
                     // on return. For example, 200 from the store reads back as -56.
-                    if (!b.isLoaded(a, c))
-                        return ((global::System.SByte)(b.getByteField(a, c, (global::System.Byte)a.status)));
+                    if (!sm.isLoaded(instance, field))
+                        return ((global::System.SByte)(sm.getByteField(instance, field, (global::System.Byte)instance.status)));
                 }
             }
-            return a.status;
+            return instance.status;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetstatus(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.SByte b)
+        public static void OpenAccessEnhancedSetstatus(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.SByte value)
         {
-            if (a.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-                if (c != null)
+                global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if (sm != null)
                 {
                     // Both the old and the new value are reinterpreted as bytes, so the state
                     // manager compares and stores the unsigned form.
-                    c.setByteField(a, (11 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), (global::System.Byte)a.status, (global::System.Byte)b);
+                    sm.setByteField(instance, (11 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), (global::System.Byte)instance.status, (global::System.Byte)value);
                 }
                 else
                 {
-                    a.status = b;
+                    instance.status = value;
                 }
             }
             else
             {
-                a.status = b;
+                instance.status = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::OpenAccessSimpleApplication.DataAccess.Contact OpenAccessEnhancedGetcontact(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::OpenAccessSimpleApplication.DataAccess.Contact OpenAccessEnhancedGetcontact(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
             // Reference fields skip the flags test. Whenever a state manager is attached, an
             // unloaded reference is fetched through it.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (b != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 // Slot 1 is contact. It is the second field alphabetically, after comment.
-                global::System.Int32 c = (1 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                if (!b.isLoaded(a, c))
-                    return ((global::OpenAccessSimpleApplication.DataAccess.Contact)(b.getObjectField(a, c, a.contact)));
+                global::System.Int32 field = (1 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                if (!sm.isLoaded(instance, field))
+                    return ((global::OpenAccessSimpleApplication.DataAccess.Contact)(sm.getObjectField(instance, field, instance.contact)));
             }
-            return a.contact;
+            return instance.contact;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetcontact(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::OpenAccessSimpleApplication.DataAccess.Contact b)
+        public static void OpenAccessEnhancedSetcontact(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::OpenAccessSimpleApplication.DataAccess.Contact value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (c != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                c.setObjectField(a, (1 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.contact, b);
+                sm.setObjectField(instance, (1 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.contact, value);
             }
             else
             {
-                a.contact = b;
+                instance.contact = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::OpenAccessSimpleApplication.DataAccess.SalesPerson OpenAccessEnhancedGetsalesPerson(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::OpenAccessSimpleApplication.DataAccess.SalesPerson OpenAccessEnhancedGetsalesPerson(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (b != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 // Slot 8 is salesPerson. Like the other references, it is loaded lazily whenever a
                 // state manager is attached.
-                global::System.Int32 c = (8 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                if (!b.isLoaded(a, c))
-                    return ((global::OpenAccessSimpleApplication.DataAccess.SalesPerson)(b.getObjectField(a, c, a.salesPerson)));
+                global::System.Int32 field = (8 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                if (!sm.isLoaded(instance, field))
+                    return ((global::OpenAccessSimpleApplication.DataAccess.SalesPerson)(sm.getObjectField(instance, field, instance.salesPerson)));
             }
-            return a.salesPerson;
+            return instance.salesPerson;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetsalesPerson(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::OpenAccessSimpleApplication.DataAccess.SalesPerson b)
+        public static void OpenAccessEnhancedSetsalesPerson(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::OpenAccessSimpleApplication.DataAccess.SalesPerson value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (c != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                c.setObjectField(a, (8 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.salesPerson, b);
+                sm.setObjectField(instance, (8 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.salesPerson, value);
             }
             else
             {
-                a.salesPerson = b;
+                instance.salesPerson = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::OpenAccessSimpleApplication.DataAccess.SalesTerritory OpenAccessEnhancedGetsalesTerritory(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::OpenAccessSimpleApplication.DataAccess.SalesTerritory OpenAccessEnhancedGetsalesTerritory(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (b != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
                 // Slot 9 is salesTerritory.
-                global::System.Int32 c = (9 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                if (!b.isLoaded(a, c))
-                    return ((global::OpenAccessSimpleApplication.DataAccess.SalesTerritory)(b.getObjectField(a, c, a.salesTerritory)));
+                global::System.Int32 field = (9 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                if (!sm.isLoaded(instance, field))
+                    return ((global::OpenAccessSimpleApplication.DataAccess.SalesTerritory)(sm.getObjectField(instance, field, instance.salesTerritory)));
             }
-            return a.salesTerritory;
+            return instance.salesTerritory;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetsalesTerritory(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::OpenAccessSimpleApplication.DataAccess.SalesTerritory b)
+        public static void OpenAccessEnhancedSetsalesTerritory(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::OpenAccessSimpleApplication.DataAccess.SalesTerritory value)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (c != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                c.setObjectField(a, (9 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.salesTerritory, b);
+                sm.setObjectField(instance, (9 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.salesTerritory, value);
             }
             else
             {
-                a.salesTerritory = b;
+                instance.salesTerritory = value;
             }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail> OpenAccessEnhancedGetsalesOrderDetail(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a)
+        public static global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail> OpenAccessEnhancedGetsalesOrderDetail(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance)
         {
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager b = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (b != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                // Slot 5 is salesOrderDetail. It must match fra6[5] and case 5 in both switches.
-                global::System.Int32 c = (5 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
-                if (!b.isLoaded(a, c))
-                    return ((global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail>)(b.getObjectField(a, c, a.salesOrderDetail)));
+                // Slot 5 is salesOrderDetail. It must match fields[5] and case 5 in both switches.
+                global::System.Int32 field = (5 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount);
+                if (!sm.isLoaded(instance, field))
+                    return ((global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail>)(sm.getObjectField(instance, field, instance.salesOrderDetail)));
             }
-            return a.salesOrderDetail;
+            return instance.salesOrderDetail;
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetsalesOrderDetail(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader a, global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail> b)
+        public static void OpenAccessEnhancedSetsalesOrderDetail(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader instance, global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail> value)
         {
             // Replacing the whole list is routed through the state manager, so the change is
             // tracked when one is attached.
-            global::Telerik.OpenAccess.SPI.dataobjects.StateManager c = ((global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(a)).OpenAccessEnhancedStateManager;
-            if (c != null)
+            global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if (sm != null)
             {
-                c.setObjectField(a, (5 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), a.salesOrderDetail, b);
+                sm.setObjectField(instance, (5 + global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader.OpenAccessEnhancedInheritedFieldCount), instance.salesOrderDetail, value);
             }
             else
             {
-                a.salesOrderDetail = b;
+                instance.salesOrderDetail = value;
             }
         }
         #endregion
@@ -740,8 +740,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// A detached object has no persistence manager and returns null instead of throwing.
 			if (this.OpenAccessEnhancedStateManager == null)
 				return null;
-			global::Telerik.OpenAccess.SPI.IPersistenceManager c = this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
-			return c;
+			return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this);
 		}
 
 
@@ -783,7 +782,7 @@ namespace OpenAccessSimpleApplication.DataAccess
             switch (index - OpenAccessEnhancedInheritedFieldCount)
             {
                 case 0:
-                    this.comment = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this.comment = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 1:
                     this.contact = ((global::OpenAccessSimpleApplication.DataAccess.Contact)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
@@ -792,32 +791,30 @@ namespace OpenAccessSimpleApplication.DataAccess
                 // throw a NullReferenceException, so on null the method returns and keeps the
                 // current dueDate.
                 case 2:
-                    global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader mgobj2 = this;
-                    object mgobj2Id = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-                    if (mgobj2Id == null)
+                    object replacedDueDate = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+                    if (replacedDueDate == null)
                         return;
-                    mgobj2.dueDate = ((global::System.DateTime)(mgobj2Id));
+                    this.dueDate = ((global::System.DateTime)(replacedDueDate));
                     break;
                 case 3:
-                    this.freight = ((global::System.Decimal)(this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index)));
+                    this.freight = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
                     break;
                 // This uses the same null guard as dueDate, because orderDate is also a
                 // non-nullable DateTime.
                 case 4:
-                    global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader mgobj4 = this;
-                    object mgobj4Id = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-                    if (mgobj4Id == null)
+                    object replacedOrderDate = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+                    if (replacedOrderDate == null)
                         return;
-                    mgobj4.orderDate = ((global::System.DateTime)(mgobj4Id));
+                    this.orderDate = ((global::System.DateTime)(replacedOrderDate));
                     break;
                 case 5:
                     this.salesOrderDetail = ((global::System.Collections.Generic.IList<OpenAccessSimpleApplication.DataAccess.SalesOrderDetail>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 6:
-                    this.salesOrderID = ((int)(this.OpenAccessEnhancedStateManager.replacingIntField(this, index)));
+                    this.salesOrderID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 7:
-                    this.salesOrderNumber = ((string)(this.OpenAccessEnhancedStateManager.replacingStringField(this, index)));
+                    this.salesOrderNumber = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 8:
                     this.salesPerson = ((global::OpenAccessSimpleApplication.DataAccess.SalesPerson)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
@@ -920,25 +917,25 @@ namespace OpenAccessSimpleApplication.DataAccess
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedReplaceFields(int[] fieldIndices)
         {
-            int i2;
+            int i;
             // Every index goes through the bounds-checked switch. One bad index throws partway
             // through, and the fields before it have already been replaced.
-            for (i2 = 0; i2 < fieldIndices.Length; i2 += 1)
-                this.OpenAccessEnhancedReplaceField(fieldIndices[i2]);
+            for (i = 0; i < fieldIndices.Length; i += 1)
+                this.OpenAccessEnhancedReplaceField(fieldIndices[i]);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public void OpenAccessEnhancedProvideFields(int[] fieldIndices)
         {
-            int i4;
+            int i;
             // Fields are provided in the array's order. An out-of-range index stops the loop with
             // MemberAccessException.
-            for (i4 = 0; i4 < fieldIndices.Length; i4 += 1)
-                this.OpenAccessEnhancedProvideField(fieldIndices[i4]);
+            for (i = 0; i < fieldIndices.Length; i += 1)
+                this.OpenAccessEnhancedProvideField(fieldIndices[i]);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedCopyFields(object mgobj1, int[] fieldIndices)
+        public void OpenAccessEnhancedCopyFields(object obj, int[] fieldIndices)
         {
         }
 
@@ -950,37 +947,37 @@ namespace OpenAccessSimpleApplication.DataAccess
             // No persistent base class, so every slot number equals its local offset. For example,
             // status uses 11 + 0 = 11.
             OpenAccessEnhancedInheritedFieldCount = 0;
-            global::System.Reflection.FieldInfo[] fra6;
-            fra6 = new global::System.Reflection.FieldInfo[12];
-            fra6[0] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("comment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            global::System.Reflection.FieldInfo[] fields;
+            fields = new global::System.Reflection.FieldInfo[12];
+            fields[0] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("comment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             // Slot numbers follow the alphabetical order of the field names, not their declaration
             // order. Each getter, setter and the two switches below use the same numbers, so
             // adding, renaming or removing a persistent field means renumbering all of them
             // together.
-            fra6[1] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("contact", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[2] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("dueDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[3] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("freight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[4] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("orderDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[5] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[6] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[7] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderNumber", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[8] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesPerson", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[9] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesTerritory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[10] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("shipDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            fra6[11] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("status", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[1] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("contact", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[2] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("dueDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[3] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("freight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[4] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("orderDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[5] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[6] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[7] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesOrderNumber", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[8] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesPerson", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[9] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("salesTerritory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[10] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("shipDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
+            fields[11] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("status", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             // A null type is passed here because this class has no persistent superclass to
             // register under.
-            global::System.Type typ1 = null;
+            global::System.Type baseType = null;
             // A blank prototype instance is registered along with the field table. It is built
             // here, during type initialization, so it exists before any instance is loaded.
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader), fra6, typ1, new SalesOrderHeader());
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader), fields, baseType, new SalesOrderHeader());
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount()
         {
             // This equals OpenAccessEnhancedSlotCount plus the inherited count. It must stay in
-            // step with the size of fra6.
+            // step with the size of fields.
             return (12 + OpenAccessEnhancedInheritedFieldCount);
         }
 
