@@ -51,313 +51,313 @@ namespace OpenAccessSimpleApplication.DataAccess {
         private static readonly int OpenAccessEnhancedSlotCount;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetproductID(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            return a.productID;
+        public static int OpenAccessEnhancedGetproductID(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            return instance.productID;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetproductID(OpenAccessSimpleApplication.DataAccess.ProductVendor a, int b) {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null)) {
+        public static void OpenAccessEnhancedSetproductID(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, int value) {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null)) {
                 // Slot 7 is productID's place in the alphabetical field order set in the static
                 // constructor.
-                c.setIntField(a, (7 + OpenAccessEnhancedInheritedFieldCount), a.productID, b);
+                sm.setIntField(instance, (7 + OpenAccessEnhancedInheritedFieldCount), instance.productID, value);
             }
             else {
-                a.productID = b;
+                instance.productID = value;
             }
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetvendorID(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            return a.vendorID;
+        public static int OpenAccessEnhancedGetvendorID(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            return instance.vendorID;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetvendorID(OpenAccessSimpleApplication.DataAccess.ProductVendor a, int b) {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-            if ((c != null)) {
+        public static void OpenAccessEnhancedSetvendorID(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, int value) {
+            Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+            if ((sm != null)) {
                 // Slot 10 is vendorID's place in the alphabetical field order.
-                c.setIntField(a, (10 + OpenAccessEnhancedInheritedFieldCount), a.vendorID, b);
+                sm.setIntField(instance, (10 + OpenAccessEnhancedInheritedFieldCount), instance.vendorID, value);
             }
             else {
-                a.vendorID = b;
+                instance.vendorID = value;
             }
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetaverageLeadTime(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
+        public static int OpenAccessEnhancedGetaverageLeadTime(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
             // A positive flag value means the field may not be loaded yet. In that case an
             // attached state manager is asked for the value, and it may fetch it before returning;
             // otherwise the local field is returned as is.
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
-                    int c = (0 
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    int field = (0 
                                 + OpenAccessEnhancedInheritedFieldCount);
                     // Only unloaded fields go through the state manager; once loaded, the local
                     // copy is used directly.
-                    if ((b.isLoaded(a, c) == false)) {
-                        return b.getIntField(a, c, a.averageLeadTime);
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return sm.getIntField(instance, field, instance.averageLeadTime);
                     }
                 }
             }
-            return a.averageLeadTime;
+            return instance.averageLeadTime;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetaverageLeadTime(OpenAccessSimpleApplication.DataAccess.ProductVendor a, int b) {
+        public static void OpenAccessEnhancedSetaverageLeadTime(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, int value) {
             // Writes check for any nonzero flag, not just a positive one, so a negative value
             // still sends the change through the state manager for change tracking.
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // The state manager is handed both the old and the new value and becomes
                     // responsible for storing the new one, which is why the method returns without
                     // assigning the field itself.
-                    c.setIntField(a, (0 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.averageLeadTime, b);
+                    sm.setIntField(instance, (0 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.averageLeadTime, value);
                     return;
                 }
             }
             // Reached when no state manager is attached or the flags are zero; the value is then
             // just stored with no change tracking.
-            a.averageLeadTime = b;
+            instance.averageLeadTime = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<decimal> OpenAccessEnhancedGetlastReceiptCost(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static System.Nullable<decimal> OpenAccessEnhancedGetlastReceiptCost(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 1 is lastReceiptCost; nullable values go through the object accessors
                     // and are unboxed back to the nullable type.
-                    int c = (1 
+                    int field = (1 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return ((System.Nullable<decimal>)(b.getObjectField(a, c, a.lastReceiptCost)));
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return ((System.Nullable<decimal>)(sm.getObjectField(instance, field, instance.lastReceiptCost)));
                     }
                 }
             }
-            return a.lastReceiptCost;
+            return instance.lastReceiptCost;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetlastReceiptCost(OpenAccessSimpleApplication.DataAccess.ProductVendor a, System.Nullable<decimal> b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setObjectField(a, (1 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.lastReceiptCost, b);
+        public static void OpenAccessEnhancedSetlastReceiptCost(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, System.Nullable<decimal> value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setObjectField(instance, (1 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.lastReceiptCost, value);
                     return;
                 }
             }
-            a.lastReceiptCost = b;
+            instance.lastReceiptCost = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<System.DateTime> OpenAccessEnhancedGetlastReceiptDate(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static System.Nullable<System.DateTime> OpenAccessEnhancedGetlastReceiptDate(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 2 is lastReceiptDate.
-                    int c = (2 
+                    int field = (2 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return ((System.Nullable<System.DateTime>)(b.getObjectField(a, c, a.lastReceiptDate)));
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return ((System.Nullable<System.DateTime>)(sm.getObjectField(instance, field, instance.lastReceiptDate)));
                     }
                 }
             }
-            return a.lastReceiptDate;
+            return instance.lastReceiptDate;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetlastReceiptDate(OpenAccessSimpleApplication.DataAccess.ProductVendor a, System.Nullable<System.DateTime> b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setObjectField(a, (2 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.lastReceiptDate, b);
+        public static void OpenAccessEnhancedSetlastReceiptDate(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, System.Nullable<System.DateTime> value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setObjectField(instance, (2 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.lastReceiptDate, value);
                     return;
                 }
             }
-            a.lastReceiptDate = b;
+            instance.lastReceiptDate = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetmaxOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static int OpenAccessEnhancedGetmaxOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 3 is maxOrderQty.
-                    int c = (3 
+                    int field = (3 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return b.getIntField(a, c, a.maxOrderQty);
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return sm.getIntField(instance, field, instance.maxOrderQty);
                     }
                 }
             }
-            return a.maxOrderQty;
+            return instance.maxOrderQty;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetmaxOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a, int b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setIntField(a, (3 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.maxOrderQty, b);
+        public static void OpenAccessEnhancedSetmaxOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, int value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setIntField(instance, (3 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.maxOrderQty, value);
                     return;
                 }
             }
-            a.maxOrderQty = b;
+            instance.maxOrderQty = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static int OpenAccessEnhancedGetminOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static int OpenAccessEnhancedGetminOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 4 is minOrderQty.
-                    int c = (4 
+                    int field = (4 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return b.getIntField(a, c, a.minOrderQty);
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return sm.getIntField(instance, field, instance.minOrderQty);
                     }
                 }
             }
-            return a.minOrderQty;
+            return instance.minOrderQty;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetminOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a, int b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setIntField(a, (4 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.minOrderQty, b);
+        public static void OpenAccessEnhancedSetminOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, int value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setIntField(instance, (4 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.minOrderQty, value);
                     return;
                 }
             }
-            a.minOrderQty = b;
+            instance.minOrderQty = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.DateTime OpenAccessEnhancedGetmodifiedDate(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static System.DateTime OpenAccessEnhancedGetmodifiedDate(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 5 is modifiedDate; it travels as a boxed object even though it is not
                     // nullable.
-                    int c = (5 
+                    int field = (5 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return ((System.DateTime)(b.getObjectField(a, c, a.modifiedDate)));
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return ((System.DateTime)(sm.getObjectField(instance, field, instance.modifiedDate)));
                     }
                 }
             }
-            return a.modifiedDate;
+            return instance.modifiedDate;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetmodifiedDate(OpenAccessSimpleApplication.DataAccess.ProductVendor a, System.DateTime b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setObjectField(a, (5 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.modifiedDate, b);
+        public static void OpenAccessEnhancedSetmodifiedDate(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, System.DateTime value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setObjectField(instance, (5 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.modifiedDate, value);
                     return;
                 }
             }
-            a.modifiedDate = b;
+            instance.modifiedDate = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static System.Nullable<int> OpenAccessEnhancedGetonOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static System.Nullable<int> OpenAccessEnhancedGetonOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 6 is onOrderQty.
-                    int c = (6 
+                    int field = (6 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return ((System.Nullable<int>)(b.getObjectField(a, c, a.onOrderQty)));
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return ((System.Nullable<int>)(sm.getObjectField(instance, field, instance.onOrderQty)));
                     }
                 }
             }
-            return a.onOrderQty;
+            return instance.onOrderQty;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetonOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor a, System.Nullable<int> b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setObjectField(a, (6 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.onOrderQty, b);
+        public static void OpenAccessEnhancedSetonOrderQty(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, System.Nullable<int> value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setObjectField(instance, (6 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.onOrderQty, value);
                     return;
                 }
             }
-            a.onOrderQty = b;
+            instance.onOrderQty = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static decimal OpenAccessEnhancedGetstandardPrice(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static decimal OpenAccessEnhancedGetstandardPrice(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 8 is standardPrice, which has its own decimal accessor rather than the
                     // object accessor used by the nullable cost.
-                    int c = (8 
+                    int field = (8 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return b.getDecimalField(a, c, a.standardPrice);
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return sm.getDecimalField(instance, field, instance.standardPrice);
                     }
                 }
             }
-            return a.standardPrice;
+            return instance.standardPrice;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetstandardPrice(OpenAccessSimpleApplication.DataAccess.ProductVendor a, decimal b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setDecimalField(a, (8 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.standardPrice, b);
+        public static void OpenAccessEnhancedSetstandardPrice(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, decimal value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setDecimalField(instance, (8 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.standardPrice, value);
                     return;
                 }
             }
-            a.standardPrice = b;
+            instance.standardPrice = value;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGetunitMeasureCode(OpenAccessSimpleApplication.DataAccess.ProductVendor a) {
-            if ((a.OpenAccessEnhancedFlags > 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager b = a.OpenAccessEnhancedStateManager;
-                if ((b != null)) {
+        public static string OpenAccessEnhancedGetunitMeasureCode(OpenAccessSimpleApplication.DataAccess.ProductVendor instance) {
+            if ((instance.OpenAccessEnhancedFlags > 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
                     // Slot 9 is unitMeasureCode.
-                    int c = (9 
+                    int field = (9 
                                 + OpenAccessEnhancedInheritedFieldCount);
-                    if ((b.isLoaded(a, c) == false)) {
-                        return b.getStringField(a, c, a.unitMeasureCode);
+                    if ((sm.isLoaded(instance, field) == false)) {
+                        return sm.getStringField(instance, field, instance.unitMeasureCode);
                     }
                 }
             }
-            return a.unitMeasureCode;
+            return instance.unitMeasureCode;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSetunitMeasureCode(OpenAccessSimpleApplication.DataAccess.ProductVendor a, string b) {
-            if ((a.OpenAccessEnhancedFlags != 0)) {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager c = a.OpenAccessEnhancedStateManager;
-                if ((c != null)) {
-                    c.setStringField(a, (9 
-                                    + OpenAccessEnhancedInheritedFieldCount), a.unitMeasureCode, b);
+        public static void OpenAccessEnhancedSetunitMeasureCode(OpenAccessSimpleApplication.DataAccess.ProductVendor instance, string value) {
+            if ((instance.OpenAccessEnhancedFlags != 0)) {
+                Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+                if ((sm != null)) {
+                    sm.setStringField(instance, (9 
+                                    + OpenAccessEnhancedInheritedFieldCount), instance.unitMeasureCode, value);
                     return;
                 }
             }
-            a.unitMeasureCode = b;
+            instance.unitMeasureCode = value;
         }
         
         public ProductVendor() {
@@ -526,11 +526,11 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// manager.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedMakeDirty(string a) {
+        public void OpenAccessEnhancedMakeDirty(string fieldName) {
             if ((this.OpenAccessEnhancedStateManager == null)) {
                 return;
             }
-            this.OpenAccessEnhancedStateManager.makeDirty(this, a);
+            this.OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
         }
         
         /// <summary>
@@ -568,61 +568,60 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// different one; only a detached instance takes the new manager as given.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager a) {
+        public virtual void OpenAccessEnhancedReplaceStateManager(Telerik.OpenAccess.SPI.dataobjects.StateManager sm) {
             if ((this.OpenAccessEnhancedStateManager != null)) {
-                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.replacingStateManager(this, a);
+                this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.replacingStateManager(this, sm);
             }
             else {
-                this.OpenAccessEnhancedStateManager = a;
+                this.OpenAccessEnhancedStateManager = sm;
             }
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedReplaceField(int a) {
+        public virtual void OpenAccessEnhancedReplaceField(int index) {
             // The slot passed in is absolute, so the inherited field count is subtracted before
             // matching; the case numbers must stay equal to the positions of the matching fields
             // in the array built by the static constructor.
-            switch ((a - OpenAccessEnhancedInheritedFieldCount)) {
+            switch ((index - OpenAccessEnhancedInheritedFieldCount)) {
                 case 0:
-                    this.averageLeadTime = this.OpenAccessEnhancedStateManager.replacingIntField(this, a);
+                    this.averageLeadTime = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 1:
-                    this.lastReceiptCost = ((System.Nullable<decimal>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, a)));
+                    this.lastReceiptCost = ((System.Nullable<decimal>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 2:
-                    this.lastReceiptDate = ((System.Nullable<System.DateTime>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, a)));
+                    this.lastReceiptDate = ((System.Nullable<System.DateTime>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 3:
-                    this.maxOrderQty = this.OpenAccessEnhancedStateManager.replacingIntField(this, a);
+                    this.maxOrderQty = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 4:
-                    this.minOrderQty = this.OpenAccessEnhancedStateManager.replacingIntField(this, a);
+                    this.minOrderQty = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 5:
                     // modifiedDate is a non-nullable DateTime, so a null returned by the state
                     // manager leaves the field as it was instead of being unboxed, which would
                     // throw.
-                    OpenAccessSimpleApplication.DataAccess.ProductVendor c = this;
-                    object d = this.OpenAccessEnhancedStateManager.replacingObjectField(this, a);
-                    if ((d == null)) {
+                    object replacedModifiedDate = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+                    if ((replacedModifiedDate == null)) {
                         break;
                     }
-                    c.modifiedDate = ((System.DateTime)(d));
+                    this.modifiedDate = ((System.DateTime)(replacedModifiedDate));
                     break;
                 case 6:
-                    this.onOrderQty = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, a)));
+                    this.onOrderQty = ((System.Nullable<int>)(this.OpenAccessEnhancedStateManager.replacingObjectField(this, index)));
                     break;
                 case 7:
-                    this.productID = this.OpenAccessEnhancedStateManager.replacingIntField(this, a);
+                    this.productID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 case 8:
-                    this.standardPrice = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, a);
+                    this.standardPrice = this.OpenAccessEnhancedStateManager.replacingDecimalField(this, index);
                     break;
                 case 9:
-                    this.unitMeasureCode = this.OpenAccessEnhancedStateManager.replacingStringField(this, a);
+                    this.unitMeasureCode = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
                     break;
                 case 10:
-                    this.vendorID = this.OpenAccessEnhancedStateManager.replacingIntField(this, a);
+                    this.vendorID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
                     break;
                 default:
                     // Any slot outside 0 to 10 after subtracting the inherited count is rejected.
@@ -635,40 +634,40 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// slot numbering as ReplaceField.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedProvideField(int a) {
-            switch ((a - OpenAccessEnhancedInheritedFieldCount)) {
+        public virtual void OpenAccessEnhancedProvideField(int index) {
+            switch ((index - OpenAccessEnhancedInheritedFieldCount)) {
                 case 0:
-                    this.OpenAccessEnhancedStateManager.providedIntField(this, a, this.averageLeadTime);
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.averageLeadTime);
                     break;
                 case 1:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, a, this.lastReceiptCost);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this.lastReceiptCost);
                     break;
                 case 2:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, a, this.lastReceiptDate);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this.lastReceiptDate);
                     break;
                 case 3:
-                    this.OpenAccessEnhancedStateManager.providedIntField(this, a, this.maxOrderQty);
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.maxOrderQty);
                     break;
                 case 4:
-                    this.OpenAccessEnhancedStateManager.providedIntField(this, a, this.minOrderQty);
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.minOrderQty);
                     break;
                 case 5:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, a, this.modifiedDate);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this.modifiedDate);
                     break;
                 case 6:
-                    this.OpenAccessEnhancedStateManager.providedObjectField(this, a, this.onOrderQty);
+                    this.OpenAccessEnhancedStateManager.providedObjectField(this, index, this.onOrderQty);
                     break;
                 case 7:
-                    this.OpenAccessEnhancedStateManager.providedIntField(this, a, this.productID);
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.productID);
                     break;
                 case 8:
-                    this.OpenAccessEnhancedStateManager.providedDecimalField(this, a, this.standardPrice);
+                    this.OpenAccessEnhancedStateManager.providedDecimalField(this, index, this.standardPrice);
                     break;
                 case 9:
-                    this.OpenAccessEnhancedStateManager.providedStringField(this, a, this.unitMeasureCode);
+                    this.OpenAccessEnhancedStateManager.providedStringField(this, index, this.unitMeasureCode);
                     break;
                 case 10:
-                    this.OpenAccessEnhancedStateManager.providedIntField(this, a, this.vendorID);
+                    this.OpenAccessEnhancedStateManager.providedIntField(this, index, this.vendorID);
                     break;
                 default:
                     throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -676,7 +675,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyField(int a) {
+        public virtual void OpenAccessEnhancedCopyField(int index) {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -704,12 +703,12 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// array, leaving the earlier fields already replaced.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedReplaceFields(int[] a) {
-            int b = 0;
+        public void OpenAccessEnhancedReplaceFields(int[] fieldIndices) {
+            int i = 0;
             for (
-            ; (b < a.Length); 
-            b = (b + 1)) {
-                this.OpenAccessEnhancedReplaceField(a[b]);
+            ; (i < fieldIndices.Length); 
+            i = (i + 1)) {
+                this.OpenAccessEnhancedReplaceField(fieldIndices[i]);
             }
         }
         
@@ -717,17 +716,17 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// Same order and failure behavior as OpenAccessEnhancedReplaceFields.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedProvideFields(int[] a) {
-            int b = 0;
+        public void OpenAccessEnhancedProvideFields(int[] fieldIndices) {
+            int i = 0;
             for (
-            ; (b < a.Length); 
-            b = (b + 1)) {
-                this.OpenAccessEnhancedProvideField(a[b]);
+            ; (i < fieldIndices.Length); 
+            i = (i + 1)) {
+                this.OpenAccessEnhancedProvideField(fieldIndices[i]);
             }
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedCopyFields(object a, int[] b) {
+        public void OpenAccessEnhancedCopyFields(object obj, int[] fieldIndices) {
         }
         
         /// <summary>
@@ -770,7 +769,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldSupplier a, object b) {
+        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldSupplier oidfs, object oidObject) {
         }
         
         /// <summary>
@@ -778,24 +777,24 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// InvalidCastException.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(object a) {
-            OpenAccessSimpleApplication.DataAccess.ProductVendor.ID b = ((OpenAccessSimpleApplication.DataAccess.ProductVendor.ID)(a));
-            b.productID = this.productID;
-            b.vendorID = this.vendorID;
+        public virtual void OpenAccessEnhancedCopyKeyFieldsToObjectId(object obj) {
+            OpenAccessSimpleApplication.DataAccess.ProductVendor.ID key = ((OpenAccessSimpleApplication.DataAccess.ProductVendor.ID)(obj));
+            key.productID = this.productID;
+            key.vendorID = this.vendorID;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldConsumer a, object b) {
+        public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.SPI.dataobjects.ObjectIdFieldConsumer oidfs, object oidObject) {
         }
         
         /// <summary>
         /// The argument must be an ID of this class; its two key values overwrite the local ones.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object a) {
-            OpenAccessSimpleApplication.DataAccess.ProductVendor.ID b = ((OpenAccessSimpleApplication.DataAccess.ProductVendor.ID)(a));
-            this.productID = b.productID;
-            this.vendorID = b.vendorID;
+        protected virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(object obj) {
+            OpenAccessSimpleApplication.DataAccess.ProductVendor.ID key = ((OpenAccessSimpleApplication.DataAccess.ProductVendor.ID)(obj));
+            this.productID = key.productID;
+            this.vendorID = key.vendorID;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -804,8 +803,8 @@ namespace OpenAccessSimpleApplication.DataAccess {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual object OpenAccessEnhancedNewObjectIdInstance(string a) {
-            return new OpenAccessSimpleApplication.DataAccess.ProductVendor.ID(a);
+        public virtual object OpenAccessEnhancedNewObjectIdInstance(string key) {
+            return new OpenAccessSimpleApplication.DataAccess.ProductVendor.ID(key);
         }
         
         /// <summary>
@@ -813,12 +812,12 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// flags asks that manager; the key fields are copied last from the given identity.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager a, object b) {
-            OpenAccessSimpleApplication.DataAccess.ProductVendor c = new OpenAccessSimpleApplication.DataAccess.ProductVendor();
-            c.OpenAccessEnhancedReplaceStateManager(a);
-            c.OpenAccessEnhancedReplaceFlags();
-            c.OpenAccessEnhancedCopyKeyFieldsFromObjectId(b);
-            return c;
+        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm, object oidObject) {
+            OpenAccessSimpleApplication.DataAccess.ProductVendor pc = new OpenAccessSimpleApplication.DataAccess.ProductVendor();
+            pc.OpenAccessEnhancedReplaceStateManager(sm);
+            pc.OpenAccessEnhancedReplaceFlags();
+            pc.OpenAccessEnhancedCopyKeyFieldsFromObjectId(oidObject);
+            return pc;
         }
         
         /// <summary>
@@ -826,11 +825,11 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// stay zero.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager a) {
-            OpenAccessSimpleApplication.DataAccess.ProductVendor b = new OpenAccessSimpleApplication.DataAccess.ProductVendor();
-            b.OpenAccessEnhancedReplaceStateManager(a);
-            b.OpenAccessEnhancedReplaceFlags();
-            return b;
+        public virtual Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable OpenAccessEnhancedNewInstance(Telerik.OpenAccess.SPI.dataobjects.StateManager sm) {
+            OpenAccessSimpleApplication.DataAccess.ProductVendor pc = new OpenAccessSimpleApplication.DataAccess.ProductVendor();
+            pc.OpenAccessEnhancedReplaceStateManager(sm);
+            pc.OpenAccessEnhancedReplaceFlags();
+            return pc;
         }
         
         /// <summary>
@@ -841,10 +840,10 @@ namespace OpenAccessSimpleApplication.DataAccess {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         protected virtual object OpenAccessEnhancedMemberwiseClone() {
             this.OpenAccessEnhancedPreSerialize();
-            OpenAccessSimpleApplication.DataAccess.ProductVendor a = ((OpenAccessSimpleApplication.DataAccess.ProductVendor)(this.MemberwiseClone()));
-            a.OpenAccessEnhancedFlags = 1;
-            a.OpenAccessEnhancedStateManager = null;
-            return a;
+            OpenAccessSimpleApplication.DataAccess.ProductVendor pc = ((OpenAccessSimpleApplication.DataAccess.ProductVendor)(this.MemberwiseClone()));
+            pc.OpenAccessEnhancedFlags = 1;
+            pc.OpenAccessEnhancedStateManager = null;
+            return pc;
         }
         
         /// <summary>
@@ -864,11 +863,11 @@ namespace OpenAccessSimpleApplication.DataAccess {
             /// everything after it. For "5-12", productID is 5 and vendorID is 12.
             /// </summary>
             public ID(string s) {
-                int b = 0;
-                int c = s.IndexOf('-', b);
-                productID = int.Parse(s.Substring(b, (c - b)));
-                b = (c + 1);
-                vendorID = int.Parse(s.Substring(b));
+                int start = 0;
+                int dash = s.IndexOf('-', start);
+                productID = int.Parse(s.Substring(start, (dash - start)));
+                start = (dash + 1);
+                vendorID = int.Parse(s.Substring(start));
             }
             /// <summary>
             /// Two IDs are equal only when both productID and vendorID match; an object of any
@@ -878,17 +877,17 @@ namespace OpenAccessSimpleApplication.DataAccess {
                 if ((this == o)) {
                     return true;
                 }
-                bool b = (o is OpenAccessSimpleApplication.DataAccess.ProductVendor.ID);
-                if ((b == false)) {
+                bool equal = (o is OpenAccessSimpleApplication.DataAccess.ProductVendor.ID);
+                if ((equal == false)) {
                     return false;
                 }
                 OpenAccessSimpleApplication.DataAccess.ProductVendor.ID oid = ((OpenAccessSimpleApplication.DataAccess.ProductVendor.ID)(o));
-                b = (this.productID == oid.productID);
-                if ((b == false)) {
+                equal = (this.productID == oid.productID);
+                if ((equal == false)) {
                     return false;
                 }
-                b = (this.vendorID == oid.vendorID);
-                if ((b == false)) {
+                equal = (this.vendorID == oid.vendorID);
+                if ((equal == false)) {
                     return false;
                 }
                 return true;
@@ -898,22 +897,22 @@ namespace OpenAccessSimpleApplication.DataAccess {
             /// 12: 29 * 0 + 5 = 5, then 29 * 5 + 12 = 157.
             /// </summary>
             public override int GetHashCode() {
-                int a = 0;
-                a = ((29 * a) 
+                int hash = 0;
+                hash = ((29 * hash) 
                             + this.productID);
-                a = ((29 * a) 
+                hash = ((29 * hash) 
                             + this.vendorID);
-                return a;
+                return hash;
             }
             /// <summary>
             /// Produces the same "productID-vendorID" form the string constructor reads, so an ID
             /// turned into text and back gives equal keys, for example "5-12".
             /// </summary>
             public override string ToString() {
-                System.Text.StringBuilder a = new System.Text.StringBuilder();
-                a.Append(this.productID).Append('-');
-                a.Append(this.vendorID);
-                return a.ToString();
+                System.Text.StringBuilder builder = new System.Text.StringBuilder();
+                builder.Append(this.productID).Append('-');
+                builder.Append(this.vendorID);
+                return builder.ToString();
             }
         }
     }
