@@ -816,25 +816,25 @@ namespace OpenAccessSimpleApplication.DataAccess
         switch (index - OpenAccessEnhancedInheritedFieldCount)
         {
             case 0:
-              this.additionalContactInfo = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.additionalContactInfo = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 1:
-              this.contactID = (int)this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+              this.contactID = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
               return;
             case 2:
-              this.emailAddress = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.emailAddress = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 3:
-              this.emailPromotion = (int)this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
+              this.emailPromotion = this.OpenAccessEnhancedStateManager.replacingIntField(this, index);
               return;
             case 4:
-              this.firstName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.firstName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 5:
-              this.lastName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.lastName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 6:
-              this.middleName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.middleName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 7:
               object __modifiedDateLocalVar = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
@@ -845,25 +845,25 @@ namespace OpenAccessSimpleApplication.DataAccess
               this.modifiedDate = (System.DateTime)__modifiedDateLocalVar;
               return;
             case 8:
-              this.nameStyle = (bool)this.OpenAccessEnhancedStateManager.replacingBooleanField(this, index);
+              this.nameStyle = this.OpenAccessEnhancedStateManager.replacingBooleanField(this, index);
               return;
             case 9:
-              this.passwordHash = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.passwordHash = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 10:
-              this.passwordSalt = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.passwordSalt = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 11:
-              this.phone = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.phone = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 12:
-              this.rowguid = (System.Guid)this.OpenAccessEnhancedStateManager.replacingGuidField(this, index);
+              this.rowguid = this.OpenAccessEnhancedStateManager.replacingGuidField(this, index);
               return;
             case 13:
-              this.suffix = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.suffix = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 14:
-              this.title = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
+              this.title = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             default:
               throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
@@ -986,8 +986,8 @@ namespace OpenAccessSimpleApplication.DataAccess
         fieldFields[13] = typeof(Contact).GetField("suffix", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         fieldFields[14] = typeof(Contact).GetField("title", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
-        System.Type localDataWrapper = null;
-        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Contact), fieldFields, localDataWrapper, new Contact());
+        System.Type baseType = null;
+        Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Contact), fieldFields, baseType, new Contact());
       }
       [EditorBrowsable(EditorBrowsableState.Never)]
       public static int OpenAccessEnhancedGetManagedFieldCount()

@@ -214,13 +214,13 @@ namespace OpenAccessSimpleApplication.DataAccess {
 					countryRegionCode = OpenAccessEnhancedStateManager.replacingStringField(this, index);
 					break;
 				case 1:
-					object v1 = OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+					object replacedModifiedDate = OpenAccessEnhancedStateManager.replacingObjectField(this, index);
 					// A null from the manager leaves modifiedDate unchanged, since a DateTime
 					// cannot hold null.
-					if (v1 == null) {
+					if (replacedModifiedDate == null) {
 						return;
 					}
-					this.modifiedDate = (System.DateTime)v1;
+					this.modifiedDate = (System.DateTime)replacedModifiedDate;
 					break;
 				case 2:
 					name = OpenAccessEnhancedStateManager.replacingStringField(this, index);
@@ -296,15 +296,15 @@ namespace OpenAccessSimpleApplication.DataAccess {
 		static CountryRegion() {
 			OpenAccessEnhancedSlotCount = 3;
 			OpenAccessEnhancedInheritedFieldCount = 0;
-			System.Reflection.FieldInfo[] OpenAccessEnhancedPKFieldList = new System.Reflection.FieldInfo[3];
-			OpenAccessEnhancedPKFieldList[0] = typeof(CountryRegion).GetField("countryRegionCode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-			OpenAccessEnhancedPKFieldList[1] = typeof(CountryRegion).GetField("modifiedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-			OpenAccessEnhancedPKFieldList[2] = typeof(CountryRegion).GetField("name", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[3];
+			fields[0] = typeof(CountryRegion).GetField("countryRegionCode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			fields[1] = typeof(CountryRegion).GetField("modifiedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			fields[2] = typeof(CountryRegion).GetField("name", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
 			Type OpenAccessEnhancedBaseType = null;
 			// A null base type marks this as a root persistent class; the blank instance lets the
 			// registry create further instances.
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(CountryRegion), OpenAccessEnhancedPKFieldList, OpenAccessEnhancedBaseType, new CountryRegion());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(CountryRegion), fields, OpenAccessEnhancedBaseType, new CountryRegion());
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1008,10 +1008,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 			managedfields[13] = typeof(global::OpenAccessSimpleApplication.DataAccess.Employee).GetField("vacationHours", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			// A null type is passed as the persistent superclass because Employee derives from no
 			// persistent class, which also matches the inherited field count of zero.
-			System.Type thisType = null;
+			System.Type baseType = null;
 			// A throwaway instance is built here so the registry has an object of this type to
 			// create new instances from.
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessSimpleApplication.DataAccess.Employee), managedfields, thisType, new global::OpenAccessSimpleApplication.DataAccess.Employee());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::OpenAccessSimpleApplication.DataAccess.Employee), managedfields, baseType, new global::OpenAccessSimpleApplication.DataAccess.Employee());
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -132,7 +132,7 @@ namespace OpenAccessSimpleApplication.DataAccess
                 {
                     int slot = 1 + OpenAccessEnhancedInheritedFieldCount;
                     if (!stateManager.isLoaded(instance, slot))
-                        return (string)stateManager.getStringField(instance, slot, instance.largePhotoFileName);
+                        return stateManager.getStringField(instance, slot, instance.largePhotoFileName);
                 }
             }
             return instance.largePhotoFileName;
@@ -222,7 +222,7 @@ namespace OpenAccessSimpleApplication.DataAccess
                 {
                     int slot = 5 + OpenAccessEnhancedInheritedFieldCount;
                     if (!stateManager.isLoaded(instance, slot))
-                        return (string)stateManager.getStringField(instance, slot, instance.thumbnailPhotoFileName);
+                        return stateManager.getStringField(instance, slot, instance.thumbnailPhotoFileName);
                 }
             }
             return instance.thumbnailPhotoFileName;
@@ -338,18 +338,18 @@ namespace OpenAccessSimpleApplication.DataAccess
 
                 // largePhotoFileName
                 case 1:
-                    largePhotoFileName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this,no);
+                    largePhotoFileName = this.OpenAccessEnhancedStateManager.replacingStringField(this,no);
                     break;
 
                 // modifiedDate
                 case 2:
                 {
-                    object tmp = this.OpenAccessEnhancedStateManager.replacingObjectField(this, no);
+                    object replacedModifiedDate = this.OpenAccessEnhancedStateManager.replacingObjectField(this, no);
                     // A null for the date leaves modifiedDate as it was rather than unboxing null.
                     // Unboxing null would throw a NullReferenceException. Note that this returns,
                     // not breaks, although the effect is the same here.
-                    if (tmp == null) return;
-                    modifiedDate = (System.DateTime)tmp;
+                    if (replacedModifiedDate == null) return;
+                    modifiedDate = (System.DateTime)replacedModifiedDate;
                     break;
                 }
 
@@ -367,7 +367,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 
                 // thumbnailPhotoFileName
                 case 5:
-                    thumbnailPhotoFileName = (string)this.OpenAccessEnhancedStateManager.replacingStringField(this,no);
+                    thumbnailPhotoFileName = this.OpenAccessEnhancedStateManager.replacingStringField(this,no);
                     break;
 
                 // Any slot outside 0..5 is rejected. A miscounted inherited offset would surface
@@ -481,10 +481,10 @@ namespace OpenAccessSimpleApplication.DataAccess
             ManagedFields[3] = typeof(ProductPhoto).GetField("productPhotoID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             ManagedFields[4] = typeof(ProductPhoto).GetField("thumbNailPhoto", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             ManagedFields[5] = typeof(ProductPhoto).GetField("thumbnailPhotoFileName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
-            global::System.Type copyHelper = null;
+            global::System.Type baseType = null;
             // A throwaway instance is registered along with the field list. Its constructor
             // therefore runs during type setup, so it must not touch persistence.
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductPhoto), ManagedFields, copyHelper, new ProductPhoto());
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductPhoto), ManagedFields, baseType, new ProductPhoto());
         }
 
         /// <summary>

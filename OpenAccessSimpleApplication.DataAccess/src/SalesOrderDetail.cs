@@ -59,10 +59,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			// Unlike the other scalar setters, the key setter does not check the flags. Any
 			// attached manager always sees a key change.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-			if ((OpenAccessEnhancedStateManagerField != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+			if ((sm != null))
 			{
-				OpenAccessEnhancedStateManagerField.setIntField(instance, (3 + OpenAccessEnhancedInheritedFieldCount), instance.salesOrderDetailID, val);
+				sm.setIntField(instance, (3 + OpenAccessEnhancedInheritedFieldCount), instance.salesOrderDetailID, val);
 				return;
 			}
 			instance.salesOrderDetailID = val;
@@ -76,15 +76,15 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// never loaded.
 			if ((instance.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
 					int OpenAccessEnhancedAbsoluteFieldIndex = (0 + OpenAccessEnhancedInheritedFieldCount);
 					// Only an unloaded slot is fetched through the manager. The current field
 					// value is passed along as the fallback.
-					if (!OpenAccessEnhancedStateManagerField.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
+					if (!sm.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
 					{
-						return ((System.DateTime)(OpenAccessEnhancedStateManagerField.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.modifiedDate)));
+						return ((System.DateTime)(sm.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.modifiedDate)));
 					}
 				}
 			}
@@ -98,10 +98,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// included. The getters, by contrast, require the flags to be positive.
 			if ((instance.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
-					OpenAccessEnhancedStateManagerField.setObjectField(instance, (0 + OpenAccessEnhancedInheritedFieldCount), instance.modifiedDate, val);
+					sm.setObjectField(instance, (0 + OpenAccessEnhancedInheritedFieldCount), instance.modifiedDate, val);
 					return;
 				}
 			}
@@ -113,13 +113,13 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			if ((instance.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
 					int OpenAccessEnhancedAbsoluteFieldIndex = (1 + OpenAccessEnhancedInheritedFieldCount);
-					if (!OpenAccessEnhancedStateManagerField.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
+					if (!sm.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
 					{
-						return OpenAccessEnhancedStateManagerField.getShortField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.orderQty);
+						return sm.getShortField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.orderQty);
 					}
 				}
 			}
@@ -131,10 +131,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			if ((instance.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
-					OpenAccessEnhancedStateManagerField.setShortField(instance, (1 + OpenAccessEnhancedInheritedFieldCount), instance.orderQty, val);
+					sm.setShortField(instance, (1 + OpenAccessEnhancedInheritedFieldCount), instance.orderQty, val);
 					return;
 				}
 			}
@@ -146,13 +146,13 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			if ((instance.OpenAccessEnhancedFlags > 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
 					int OpenAccessEnhancedAbsoluteFieldIndex = (5 + OpenAccessEnhancedInheritedFieldCount);
-					if (!OpenAccessEnhancedStateManagerField.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
+					if (!sm.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
 					{
-						return OpenAccessEnhancedStateManagerField.getDecimalField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.unitPrice);
+						return sm.getDecimalField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.unitPrice);
 					}
 				}
 			}
@@ -164,10 +164,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			if ((instance.OpenAccessEnhancedFlags != 0))
 			{
-				Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-				if ((OpenAccessEnhancedStateManagerField != null))
+				Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+				if ((sm != null))
 				{
-					OpenAccessEnhancedStateManagerField.setDecimalField(instance, (5 + OpenAccessEnhancedInheritedFieldCount), instance.unitPrice, val);
+					sm.setDecimalField(instance, (5 + OpenAccessEnhancedInheritedFieldCount), instance.unitPrice, val);
 					return;
 				}
 			}
@@ -179,13 +179,13 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			// Reference getters ignore the flags. Whenever a manager is attached and the slot is
 			// unloaded, the related object is fetched through it.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-			if ((OpenAccessEnhancedStateManagerField != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+			if ((sm != null))
 			{
 				int OpenAccessEnhancedAbsoluteFieldIndex = (2 + OpenAccessEnhancedInheritedFieldCount);
-				if (!OpenAccessEnhancedStateManagerField.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
+				if (!sm.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
 				{
-					return ((OpenAccessSimpleApplication.DataAccess.Product)(OpenAccessEnhancedStateManagerField.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.product)));
+					return ((OpenAccessSimpleApplication.DataAccess.Product)(sm.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.product)));
 				}
 			}
 			return instance.product;
@@ -196,10 +196,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 		{
 			// Reference setters also skip the flag check, so the manager always records a change
 			// of related object.
-			Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-			if ((OpenAccessEnhancedStateManagerField != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+			if ((sm != null))
 			{
-				OpenAccessEnhancedStateManagerField.setObjectField(instance, (2 + OpenAccessEnhancedInheritedFieldCount), instance.product, val);
+				sm.setObjectField(instance, (2 + OpenAccessEnhancedInheritedFieldCount), instance.product, val);
 				return;
 			}
 			instance.product = val;
@@ -208,13 +208,13 @@ namespace OpenAccessSimpleApplication.DataAccess
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static OpenAccessSimpleApplication.DataAccess.SalesOrderHeader OpenAccessEnhancedGetsalesOrderHeader(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail instance)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-			if ((OpenAccessEnhancedStateManagerField != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+			if ((sm != null))
 			{
 				int OpenAccessEnhancedAbsoluteFieldIndex = (4 + OpenAccessEnhancedInheritedFieldCount);
-				if (!OpenAccessEnhancedStateManagerField.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
+				if (!sm.isLoaded(instance, OpenAccessEnhancedAbsoluteFieldIndex))
 				{
-					return ((OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(OpenAccessEnhancedStateManagerField.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.salesOrderHeader)));
+					return ((OpenAccessSimpleApplication.DataAccess.SalesOrderHeader)(sm.getObjectField(instance, OpenAccessEnhancedAbsoluteFieldIndex, instance.salesOrderHeader)));
 				}
 			}
 			return instance.salesOrderHeader;
@@ -223,10 +223,10 @@ namespace OpenAccessSimpleApplication.DataAccess
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static void OpenAccessEnhancedSetsalesOrderHeader(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail instance, OpenAccessSimpleApplication.DataAccess.SalesOrderHeader val)
 		{
-			Telerik.OpenAccess.SPI.dataobjects.StateManager OpenAccessEnhancedStateManagerField = instance.OpenAccessEnhancedStateManager;
-			if ((OpenAccessEnhancedStateManagerField != null))
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
+			if ((sm != null))
 			{
-				OpenAccessEnhancedStateManagerField.setObjectField(instance, (4 + OpenAccessEnhancedInheritedFieldCount), instance.salesOrderHeader, val);
+				sm.setObjectField(instance, (4 + OpenAccessEnhancedInheritedFieldCount), instance.salesOrderHeader, val);
 				return;
 			}
 			instance.salesOrderHeader = val;
@@ -542,7 +542,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// Must equal the length of the array below and the count returned by
 			// OpenAccessEnhancedGetManagedFieldCount.
 			OpenAccessEnhancedSlotCount = 6;
-			System.Reflection.FieldInfo[] OpenAccessEnhancedFieldInfoObjectArray0 = new System.Reflection.FieldInfo[] {
+			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[] {
 			typeof(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail).GetField("modifiedDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)),
 			typeof(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail).GetField("orderQty", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)),
 			typeof(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail).GetField("product", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)),
@@ -555,7 +555,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 			System.Type OpenAccessEnhancedBaseType = null;
 			// The prototype instance passed here is built through the public parameterless
 			// constructor, so that constructor must stay free of side effects.
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail), OpenAccessEnhancedFieldInfoObjectArray0, OpenAccessEnhancedBaseType, new OpenAccessSimpleApplication.DataAccess.SalesOrderDetail());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(OpenAccessSimpleApplication.DataAccess.SalesOrderDetail), fields, OpenAccessEnhancedBaseType, new OpenAccessSimpleApplication.DataAccess.SalesOrderDetail());
 		}
 		
 		/// <summary>
