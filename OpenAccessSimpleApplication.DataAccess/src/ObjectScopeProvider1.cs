@@ -78,9 +78,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
 		/// </summary>
 		public static IObjectScope GetNewObjectScope() 
         {
-			Database db = Database();
-			IObjectScope scope = db.GetObjectScope();
-			return scope;
+			return Database().GetObjectScope();
 		}
 	}
 }

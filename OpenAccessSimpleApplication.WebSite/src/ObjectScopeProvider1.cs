@@ -29,9 +29,7 @@ namespace OpenAccessSimpleApplication.WebSite
         public static IObjectScope GetNewObjectScope()
         {
             // Each call returns a separate scope, which the caller owns and disposes.
-            Database database = Database();
-            IObjectScope objectScope = database.GetObjectScope();
-            return objectScope;
+            return Database().GetObjectScope();
         }
 
         private static ObjectScopeProvider1 theObjectScopeProvider1;
@@ -54,8 +52,7 @@ namespace OpenAccessSimpleApplication.WebSite
                 config = config.Replace("PLACEHOLDER", assembly.GetName().Name);
                 XmlDocument configDoc = new XmlDocument();
                 configDoc.LoadXml(config);
-                Database db1 = Telerik.OpenAccess.Database.Get("AdventureWorksOADataConnection", configDoc.DocumentElement, new Assembly[] { assembly });
-                theObjectScopeProvider1.myDatabase = db1;
+                theObjectScopeProvider1.myDatabase = Telerik.OpenAccess.Database.Get("AdventureWorksOADataConnection", configDoc.DocumentElement, new Assembly[] { assembly });
             }
         }
 

@@ -273,7 +273,7 @@ namespace OpenAccessSimpleApplication.WebSite
             var extent = objectScope.Extent<SalesPerson>();
             // An empty selection throws FormatException; the caller's catch rolls back.
             int salesPersonId = int.Parse(SalesPersonComboBox.SelectedValue);
-            SalesPerson person = extent.Where(person1 => person1.SalesPersonID == salesPersonId).FirstOrDefault();
+            SalesPerson person = extent.Where(salesPerson => salesPerson.SalesPersonID == salesPersonId).FirstOrDefault();
             order.SalesPerson = person;
         }
 

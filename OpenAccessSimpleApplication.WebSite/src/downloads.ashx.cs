@@ -28,7 +28,7 @@ namespace OpenAccessSimpleApplication.WebSite
                     var photos = privateData.Extent<ProductProductPhoto>();
 
                     // When a product has several photos, only the first match is served.
-                    ProductPhoto photo = photos.Where(photo1 => photo1.ProductID == productId).Select(photo2 => photo2.ProductPhoto).FirstOrDefault();
+                    ProductPhoto photo = photos.Where(link => link.ProductID == productId).Select(link => link.ProductPhoto).FirstOrDefault();
                     if (photo != null)
                         AddPhotoToResponse(photo);
                 }
