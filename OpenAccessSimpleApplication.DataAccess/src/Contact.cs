@@ -837,12 +837,12 @@ namespace OpenAccessSimpleApplication.DataAccess
               this.middleName = this.OpenAccessEnhancedStateManager.replacingStringField(this, index);
               return;
             case 7:
-              object __modifiedDateLocalVar = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-              if (__modifiedDateLocalVar == null)
+              object replacedModifiedDate = this.OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+              if (replacedModifiedDate == null)
               {
                 return;
               }
-              this.modifiedDate = (System.DateTime)__modifiedDateLocalVar;
+              this.modifiedDate = (System.DateTime)replacedModifiedDate;
               return;
             case 8:
               this.nameStyle = this.OpenAccessEnhancedStateManager.replacingBooleanField(this, index);

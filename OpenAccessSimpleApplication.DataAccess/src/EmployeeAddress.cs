@@ -485,12 +485,12 @@ namespace OpenAccessSimpleApplication.DataAccess
 				case 4: 
 				// A null from the manager leaves the current date untouched. Unboxing null into
 				// DateTime would throw.
-				var tempVar = OpenAccessEnhancedStateManager.replacingObjectField(this, index);
-				if (tempVar == null) 
+				var replacedModifiedDate = OpenAccessEnhancedStateManager.replacingObjectField(this, index);
+				if (replacedModifiedDate == null) 
 				{
 					break;
 				}
-				this.modifiedDate = (System.DateTime)tempVar;
+				this.modifiedDate = (System.DateTime)replacedModifiedDate;
 				break;
 				case 5: 
 					this.rowguid = OpenAccessEnhancedStateManager.replacingGuidField(this, index);
@@ -708,12 +708,12 @@ namespace OpenAccessSimpleApplication.DataAccess
 				if (!(o is global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress.ID))
 					return false;
 				
-				global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress.ID u = (global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress.ID) o;		
+				global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress.ID other = (global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress.ID) o;		
 
-				if (this.addressID != u.addressID)
+				if (this.addressID != other.addressID)
 					return false;
 				
-				if (this.employeeID != u.employeeID)
+				if (this.employeeID != other.employeeID)
 					return false;
 				return true;
 			}
