@@ -969,7 +969,7 @@ namespace OpenAccessSimpleApplication.DataAccess
       {
         OpenAccessEnhancedSlotCount = 15;
         OpenAccessEnhancedInheritedFieldCount = 0;
-        System.Reflection.FieldInfo[] fieldFields=new System.Reflection.FieldInfo[15];
+        System.Reflection.FieldInfo[] fieldFields=new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
         fieldFields[0] = typeof(Contact).GetField("additionalContactInfo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         fieldFields[1] = typeof(Contact).GetField("contactID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         fieldFields[2] = typeof(Contact).GetField("emailAddress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -992,7 +992,7 @@ namespace OpenAccessSimpleApplication.DataAccess
       [EditorBrowsable(EditorBrowsableState.Never)]
       public static int OpenAccessEnhancedGetManagedFieldCount()
       {
-        return 15 + OpenAccessEnhancedInheritedFieldCount;
+        return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
       }
 
       [EditorBrowsable(EditorBrowsableState.Never)]

@@ -296,7 +296,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
 		static CountryRegion() {
 			OpenAccessEnhancedSlotCount = 3;
 			OpenAccessEnhancedInheritedFieldCount = 0;
-			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[3];
+			System.Reflection.FieldInfo[] fields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fields[0] = typeof(CountryRegion).GetField("countryRegionCode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[1] = typeof(CountryRegion).GetField("modifiedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			fields[2] = typeof(CountryRegion).GetField("name", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
@@ -310,7 +310,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static int OpenAccessEnhancedGetManagedFieldCount() {
 			// Three local managed fields plus any inherited ones.
-			return 3 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

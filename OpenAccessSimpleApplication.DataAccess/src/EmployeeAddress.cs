@@ -45,7 +45,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// ordered alphabetically by name: address 0, addressID 1, employee 2, employeeID 3,
 			// modifiedDate 4, rowguid 5. Reordering or adding a field here shifts those numbers,
 			// so every accessor and both switch statements must change with it.
-			global::System.Reflection.FieldInfo[] fieldArray = new global::System.Reflection.FieldInfo[6];
+			global::System.Reflection.FieldInfo[] fieldArray = new global::System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 			fieldArray[0] = typeof(global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress).GetField("address", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
 			fieldArray[1] = typeof(global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress).GetField("addressID", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
 			fieldArray[2] = typeof(global::OpenAccessSimpleApplication.DataAccess.EmployeeAddress).GetField("employee", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
@@ -66,7 +66,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 		public static int OpenAccessEnhancedGetManagedFieldCount() 
 		{ 
 			// Six own slots plus those of base classes. With no base class this is 6 + 0 = 6.
-			return 6 + OpenAccessEnhancedInheritedFieldCount;
+			return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		#endregion
 

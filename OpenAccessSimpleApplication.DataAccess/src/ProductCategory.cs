@@ -109,7 +109,7 @@ namespace OpenAccessSimpleApplication.DataAccess
       OpenAccessEnhancedSlotCount = 5;
       OpenAccessEnhancedInheritedFieldCount = 0;
       BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-      FieldInfo[] fields = new FieldInfo[5];
+      FieldInfo[] fields = new FieldInfo[OpenAccessEnhancedSlotCount];
       // Slots are assigned alphabetically by field name, not in declaration order: modifiedDate is
       // 0, name 1, productCategoryID 2, productSubcategories 3, rowguid 4. Every accessor and
       // switch hard-codes these numbers, so adding or renaming a field means renumbering all of
@@ -470,7 +470,7 @@ namespace OpenAccessSimpleApplication.DataAccess
     [EditorBrowsable(EditorBrowsableState.Never)]
     public static int OpenAccessEnhancedGetManagedFieldCount()
     {
-      return 5 + OpenAccessEnhancedInheritedFieldCount;
+      return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -474,7 +474,7 @@ namespace OpenAccessSimpleApplication.DataAccess
             OpenAccessEnhancedInheritedFieldCount = 0;
             // The array length must match the slot count of 6. A name that doesn't match a private
             // instance field gives a null entry here, not an exception.
-            global::System.Reflection.FieldInfo[] ManagedFields = new global::System.Reflection.FieldInfo[6];
+            global::System.Reflection.FieldInfo[] ManagedFields = new global::System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             ManagedFields[0] = typeof(ProductPhoto).GetField("largePhoto", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             ManagedFields[1] = typeof(ProductPhoto).GetField("largePhotoFileName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             ManagedFields[2] = typeof(ProductPhoto).GetField("modifiedDate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
@@ -494,7 +494,7 @@ namespace OpenAccessSimpleApplication.DataAccess
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         static public int OpenAccessEnhancedGetManagedFieldCount()
         {
-            return 6 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
 
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

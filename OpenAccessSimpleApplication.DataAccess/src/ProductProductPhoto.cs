@@ -291,22 +291,22 @@ namespace OpenAccessSimpleApplication.DataAccess
 			// rather than declaration order. The switch cases in ReplaceField and ProvideField and
 			// the constants in every accessor rely on the same numbering, so adding or reordering
 			// a field means updating all of them together.
-			FieldInfo[] fieldNames = new FieldInfo[6];
-			fieldNames[0] = typeof(ProductProductPhoto).GetField("modifiedDate", BindingFlags.NonPublic | BindingFlags.Instance);
-			fieldNames[1] = typeof(ProductProductPhoto).GetField("primary", BindingFlags.NonPublic | BindingFlags.Instance);
-			fieldNames[2] = typeof(ProductProductPhoto).GetField("product", BindingFlags.NonPublic | BindingFlags.Instance);
-			fieldNames[3] = typeof(ProductProductPhoto).GetField("productID", BindingFlags.NonPublic | BindingFlags.Instance);
-			fieldNames[4] = typeof(ProductProductPhoto).GetField("productPhoto", BindingFlags.NonPublic | BindingFlags.Instance);
-			fieldNames[5] = typeof(ProductProductPhoto).GetField("productPhotoID", BindingFlags.NonPublic | BindingFlags.Instance);
+			FieldInfo[] fields = new FieldInfo[OpenAccessEnhancedSlotCount];
+			fields[0] = typeof(ProductProductPhoto).GetField("modifiedDate", BindingFlags.NonPublic | BindingFlags.Instance);
+			fields[1] = typeof(ProductProductPhoto).GetField("primary", BindingFlags.NonPublic | BindingFlags.Instance);
+			fields[2] = typeof(ProductProductPhoto).GetField("product", BindingFlags.NonPublic | BindingFlags.Instance);
+			fields[3] = typeof(ProductProductPhoto).GetField("productID", BindingFlags.NonPublic | BindingFlags.Instance);
+			fields[4] = typeof(ProductProductPhoto).GetField("productPhoto", BindingFlags.NonPublic | BindingFlags.Instance);
+			fields[5] = typeof(ProductProductPhoto).GetField("productPhotoID", BindingFlags.NonPublic | BindingFlags.Instance);
 
 			Type superClass = null;
 			// The class is registered once per type load with its six managed slots and no base
 			// class. A blank instance is passed along with them.
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductProductPhoto), fieldNames, superClass, new ProductProductPhoto());
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(ProductProductPhoto), fields, superClass, new ProductProductPhoto());
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
- 		public static int OpenAccessEnhancedGetManagedFieldCount() {return 6 + OpenAccessEnhancedInheritedFieldCount;}
+ 		public static int OpenAccessEnhancedGetManagedFieldCount() {return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceField(int fieldIndex)

@@ -276,7 +276,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 			OpenAccessEnhancedSlotCount = 6;
 			OpenAccessEnhancedInheritedFieldCount = 0;
 			
-			System.Reflection.FieldInfo[] declaredFields = new System.Reflection.FieldInfo[6];
+			System.Reflection.FieldInfo[] declaredFields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
 
 			declaredFields[0] = typeof(ProductSubcategory).GetField("modifiedDate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance); 
 			declaredFields[1] = typeof(ProductSubcategory).GetField("name", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance); 
@@ -296,7 +296,7 @@ namespace OpenAccessSimpleApplication.DataAccess
 		public static int OpenAccessEnhancedGetManagedFieldCount()
         {
            // Total number of managed fields including inherited ones, 6 + 0 = 6.
-           return 6 + OpenAccessEnhancedInheritedFieldCount;
+           return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
 		}
 		
 		[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

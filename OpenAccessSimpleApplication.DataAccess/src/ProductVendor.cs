@@ -740,7 +740,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
             // OpenAccessEnhancedGetManagedFieldCount.
             OpenAccessEnhancedSlotCount = 11;
             OpenAccessEnhancedInheritedFieldCount = 0;
-            System.Reflection.FieldInfo[] OpenAccessEnhancedFields = new System.Reflection.FieldInfo[11];
+            System.Reflection.FieldInfo[] OpenAccessEnhancedFields = new System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             OpenAccessEnhancedFields[0] = typeof(ProductVendor).GetField("averageLeadTime", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             OpenAccessEnhancedFields[1] = typeof(ProductVendor).GetField("lastReceiptCost", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
             OpenAccessEnhancedFields[2] = typeof(ProductVendor).GetField("lastReceiptDate", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
@@ -765,7 +765,7 @@ namespace OpenAccessSimpleApplication.DataAccess {
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return (11 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]

@@ -948,7 +948,7 @@ namespace OpenAccessSimpleApplication.DataAccess
             // status uses 11 + 0 = 11.
             OpenAccessEnhancedInheritedFieldCount = 0;
             global::System.Reflection.FieldInfo[] fields;
-            fields = new global::System.Reflection.FieldInfo[12];
+            fields = new global::System.Reflection.FieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = typeof(global::OpenAccessSimpleApplication.DataAccess.SalesOrderHeader).GetField("comment", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance);
             // Slot numbers follow the alphabetical order of the field names, not their declaration
             // order. Each getter, setter and the two switches below use the same numbers, so
@@ -978,7 +978,7 @@ namespace OpenAccessSimpleApplication.DataAccess
         {
             // This equals OpenAccessEnhancedSlotCount plus the inherited count. It must stay in
             // step with the size of fields.
-            return (12 + OpenAccessEnhancedInheritedFieldCount);
+            return (OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
